@@ -792,10 +792,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x10 is tag 16. Its key is 16 &lt;&lt; 3 = 128, which needs two varint bytes (0x80
+        /// Tag 16. Its key is 16 &lt;&lt; 3 = 128, which needs two varint bytes (0x80
         /// 0x01), and every tag from here on costs two key bytes.
         /// </summary>
-        [ProtoMember(0x10, IsRequired=false, Name="challengeMinPositionToGetNotification", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(16, IsRequired=false, Name="challengeMinPositionToGetNotification", DataFormat=DataFormat.TwosComplement)]
         public int challengeMinPositionToGetNotification
         {
             get
@@ -835,9 +835,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x11 is tag 17, varint, key 136. Reads 0 when absent.
+        /// Tag 17, varint, key 136. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x11, IsRequired=false, Name="challengeNormalRequestInterval", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(17, IsRequired=false, Name="challengeNormalRequestInterval", DataFormat=DataFormat.TwosComplement)]
         public int challengeNormalRequestInterval
         {
             get
@@ -877,9 +877,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x12 is tag 18, varint, key 144. Reads 0 when absent.
+        /// Tag 18, varint, key 144. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x12, IsRequired=false, Name="challengeRewardAutoClaimTime", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(18, IsRequired=false, Name="challengeRewardAutoClaimTime", DataFormat=DataFormat.TwosComplement)]
         public int challengeRewardAutoClaimTime
         {
             get
@@ -919,9 +919,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x13 is tag 19, varint, key 152. Reads 0 when absent.
+        /// Tag 19, varint, key 152. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x13, IsRequired=false, Name="championshipAlmostFinishedTimeoutSeconds", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(19, IsRequired=false, Name="championshipAlmostFinishedTimeoutSeconds", DataFormat=DataFormat.TwosComplement)]
         public int championshipAlmostFinishedTimeoutSeconds
         {
             get
@@ -961,8 +961,7 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// Written in decimal between hex neighbours, but it is simply tag 20, the one after 0x13
-        /// (19); varint, key 160.
+        /// Tag 20, varint, key 160.
         /// </summary>
         [ProtoMember(20, IsRequired=false, Name="championshipNotificationsCriticalTimeInSeconds", DataFormat=DataFormat.TwosComplement)]
         public int championshipNotificationsCriticalTimeInSeconds
@@ -1004,9 +1003,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x15 is tag 21, varint, key 168. Reads 0 when absent.
+        /// Tag 21, varint, key 168. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x15, IsRequired=false, Name="championshipNotificationsRadioSilence", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(21, IsRequired=false, Name="championshipNotificationsRadioSilence", DataFormat=DataFormat.TwosComplement)]
         public int championshipNotificationsRadioSilence
         {
             get
@@ -1046,9 +1045,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x16 is tag 22, varint, key 176. Reads 0 when absent.
+        /// Tag 22, varint, key 176. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x16, IsRequired=false, Name="championshipNotificationsTopCount", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(22, IsRequired=false, Name="championshipNotificationsTopCount", DataFormat=DataFormat.TwosComplement)]
         public int championshipNotificationsTopCount
         {
             get
@@ -1088,10 +1087,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x17 is tag 23, bool, key 184. Unset reads false, so clansEnabledSpecified is the only
+        /// Tag 23, bool, key 184. Unset reads false, so clansEnabledSpecified is the only
         /// way to tell "not sent" from "sent as false".
         /// </summary>
-        [ProtoMember(0x17, IsRequired=false, Name="clansEnabled", DataFormat=DataFormat.Default)]
+        [ProtoMember(23, IsRequired=false, Name="clansEnabled", DataFormat=DataFormat.Default)]
         public bool clansEnabled
         {
             get
@@ -1131,10 +1130,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x18 is tag 24, embedded message, key 194. Null when absent; there is no Specified flag
+        /// Tag 24, embedded message, key 194. Null when absent; there is no Specified flag
         /// and no empty fallback object.
         /// </summary>
-        [ProtoMember(0x18, IsRequired=false, Name="cycleOffers", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(24, IsRequired=false, Name="cycleOffers", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public CycleOffersSettingsMsg cycleOffers
         {
             get
@@ -1148,10 +1147,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x19 is tag 25, embedded message, key 202. Null when the payload omits it, so readers
+        /// Tag 25, embedded message, key 202. Null when the payload omits it, so readers
         /// must check for null.
         /// </summary>
-        [ProtoMember(0x19, IsRequired=false, Name="cycledBundlesMinLevel", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(25, IsRequired=false, Name="cycledBundlesMinLevel", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public PlayerLevelMsg cycledBundlesMinLevel
         {
             get
@@ -1165,10 +1164,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x1a is tag 26, string, key 210. The getter returns "" when unset;
+        /// Tag 26, string, key 210. The getter returns "" when unset;
         /// defaultActivityLevelIdSpecified tells that apart from an explicit "".
         /// </summary>
-        [ProtoMember(0x1a, IsRequired=false, Name="defaultActivityLevelId", DataFormat=DataFormat.Default)]
+        [ProtoMember(26, IsRequired=false, Name="defaultActivityLevelId", DataFormat=DataFormat.Default)]
         public string defaultActivityLevelId
         {
             get
@@ -1208,9 +1207,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x1b is tag 27, varint, key 216. Reads 0 when absent.
+        /// Tag 27, varint, key 216. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x1b, IsRequired=false, Name="defaultDeadmanTime", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(27, IsRequired=false, Name="defaultDeadmanTime", DataFormat=DataFormat.TwosComplement)]
         public int defaultDeadmanTime
         {
             get
@@ -1250,10 +1249,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x1c is tag 28, string, key 226. Reads "" when unset, and defaultPlayerNameSpecified
+        /// Tag 28, string, key 226. Reads "" when unset, and defaultPlayerNameSpecified
         /// tells that apart from an explicit "".
         /// </summary>
-        [ProtoMember(0x1c, IsRequired=false, Name="defaultPlayerName", DataFormat=DataFormat.Default)]
+        [ProtoMember(28, IsRequired=false, Name="defaultPlayerName", DataFormat=DataFormat.Default)]
         public string defaultPlayerName
         {
             get
@@ -1293,9 +1292,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x1d is tag 29, varint, key 232. Reads 0 when absent.
+        /// Tag 29, varint, key 232. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x1d, IsRequired=false, Name="duelBoosterMaxStack", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(29, IsRequired=false, Name="duelBoosterMaxStack", DataFormat=DataFormat.TwosComplement)]
         public int duelBoosterMaxStack
         {
             get
@@ -1335,7 +1334,7 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// Decimal 30 is the tag after 0x1d (29); varint, key 240.
+        /// Tag 30, varint, key 240.
         /// </summary>
         [ProtoMember(30, IsRequired=false, Name="duelBoosterRefreshTime", DataFormat=DataFormat.TwosComplement)]
         public int duelBoosterRefreshTime
@@ -1377,9 +1376,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x1f is tag 31, varint, key 248. Reads 0 when absent.
+        /// Tag 31, varint, key 248. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x1f, IsRequired=false, Name="duelBoosterRequiredAnchors", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(31, IsRequired=false, Name="duelBoosterRequiredAnchors", DataFormat=DataFormat.TwosComplement)]
         public int duelBoosterRequiredAnchors
         {
             get
@@ -1419,9 +1418,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x20 is tag 32, string, key 258. Reads "" when unset.
+        /// Tag 32, string, key 258. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x20, IsRequired=false, Name="duelBoosterReward", DataFormat=DataFormat.Default)]
+        [ProtoMember(32, IsRequired=false, Name="duelBoosterReward", DataFormat=DataFormat.Default)]
         public string duelBoosterReward
         {
             get
@@ -1461,10 +1460,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x21 is tag 33, varint, key 264. Reads 0 when absent, which without the Specified flag
+        /// Tag 33, varint, key 264. Reads 0 when absent, which without the Specified flag
         /// looks the same as a 0 that was sent.
         /// </summary>
-        [ProtoMember(0x21, IsRequired=false, Name="duelRewardOrderReturnIndex", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(33, IsRequired=false, Name="duelRewardOrderReturnIndex", DataFormat=DataFormat.TwosComplement)]
         public int duelRewardOrderReturnIndex
         {
             get
@@ -1504,9 +1503,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x22 is tag 34, embedded message, key 274. Null when absent, with no Specified flag.
+        /// Tag 34, embedded message, key 274. Null when absent, with no Specified flag.
         /// </summary>
-        [ProtoMember(0x22, IsRequired=false, Name="eventLureFisheryIcon", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(34, IsRequired=false, Name="eventLureFisheryIcon", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public AssetBundleEntryMsg eventLureFisheryIcon
         {
             get
@@ -1520,9 +1519,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x23 is tag 35, string, key 282. Reads "" when unset.
+        /// Tag 35, string, key 282. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x23, IsRequired=false, Name="eventLureFisheryText", DataFormat=DataFormat.Default)]
+        [ProtoMember(35, IsRequired=false, Name="eventLureFisheryText", DataFormat=DataFormat.Default)]
         public string eventLureFisheryText
         {
             get
@@ -1562,9 +1561,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x24 is tag 36, varint, key 288. Reads 0 when absent.
+        /// Tag 36, varint, key 288. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x24, IsRequired=false, Name="eventNotificationsCriticalTimeInSeconds", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(36, IsRequired=false, Name="eventNotificationsCriticalTimeInSeconds", DataFormat=DataFormat.TwosComplement)]
         public int eventNotificationsCriticalTimeInSeconds
         {
             get
@@ -1604,9 +1603,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x25 is tag 37, varint, key 296. Reads 0 when absent.
+        /// Tag 37, varint, key 296. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x25, IsRequired=false, Name="eventNotificationsRadioSilence", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(37, IsRequired=false, Name="eventNotificationsRadioSilence", DataFormat=DataFormat.TwosComplement)]
         public int eventNotificationsRadioSilence
         {
             get
@@ -1646,10 +1645,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x26 is tag 38, varint, key 304. Reads 0 when absent, so an unset threshold acts as zero
+        /// Tag 38, varint, key 304. Reads 0 when absent, so an unset threshold acts as zero
         /// unless the caller checks eventNotificationsRequiredThresholdSpecified.
         /// </summary>
-        [ProtoMember(0x26, IsRequired=false, Name="eventNotificationsRequiredThreshold", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(38, IsRequired=false, Name="eventNotificationsRequiredThreshold", DataFormat=DataFormat.TwosComplement)]
         public int eventNotificationsRequiredThreshold
         {
             get
@@ -1689,9 +1688,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x27 is tag 39, varint, key 312. Reads 0 when absent.
+        /// Tag 39, varint, key 312. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x27, IsRequired=false, Name="eventNotificationsTopCount", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(39, IsRequired=false, Name="eventNotificationsTopCount", DataFormat=DataFormat.TwosComplement)]
         public int eventNotificationsTopCount
         {
             get
@@ -1745,9 +1744,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x29 is tag 41, string, key 330. Reads "" when unset.
+        /// Tag 41, string, key 330. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x29, IsRequired=false, Name="fbGroupLink", DataFormat=DataFormat.Default)]
+        [ProtoMember(41, IsRequired=false, Name="fbGroupLink", DataFormat=DataFormat.Default)]
         public string fbGroupLink
         {
             get
@@ -1787,10 +1786,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x2a is tag 42, fixed32 float, key 341. That is two key bytes plus four payload bytes,
+        /// Tag 42, fixed32 float, key 341. That is two key bytes plus four payload bytes,
         /// six bytes per value.
         /// </summary>
-        [ProtoMember(0x2a, IsRequired=false, Name="fishBiteLineTension", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(42, IsRequired=false, Name="fishBiteLineTension", DataFormat=DataFormat.FixedSize)]
         public float fishBiteLineTension
         {
             get
@@ -1830,9 +1829,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x2b is tag 43, fixed32 float, key 349. Reads 0f when absent.
+        /// Tag 43, fixed32 float, key 349. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x2b, IsRequired=false, Name="fishBiteLineTensionChange", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(43, IsRequired=false, Name="fishBiteLineTensionChange", DataFormat=DataFormat.FixedSize)]
         public float fishBiteLineTensionChange
         {
             get
@@ -1872,9 +1871,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x2c is tag 44, varint, key 352. Reads 0 when absent.
+        /// Tag 44, varint, key 352. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x2c, IsRequired=false, Name="fishCaughtCountToLog", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(44, IsRequired=false, Name="fishCaughtCountToLog", DataFormat=DataFormat.TwosComplement)]
         public int fishCaughtCountToLog
         {
             get
@@ -1914,9 +1913,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x2d is tag 45, fixed32 float, key 365. Reads 0f when absent.
+        /// Tag 45, fixed32 float, key 365. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x2d, IsRequired=false, Name="fishFlatteningPoint", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(45, IsRequired=false, Name="fishFlatteningPoint", DataFormat=DataFormat.FixedSize)]
         public float fishFlatteningPoint
         {
             get
@@ -1956,9 +1955,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x2e is tag 46, varint, key 368. Reads 0 when absent.
+        /// Tag 46, varint, key 368. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x2e, IsRequired=false, Name="fishMediumAgressionReduction", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(46, IsRequired=false, Name="fishMediumAgressionReduction", DataFormat=DataFormat.TwosComplement)]
         public int fishMediumAgressionReduction
         {
             get
@@ -1998,9 +1997,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x2f is tag 47, varint, key 376. Reads 0 when absent.
+        /// Tag 47, varint, key 376. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x2f, IsRequired=false, Name="fishNeededForNameChange", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(47, IsRequired=false, Name="fishNeededForNameChange", DataFormat=DataFormat.TwosComplement)]
         public int fishNeededForNameChange
         {
             get
@@ -2040,10 +2039,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x30 is tag 48, repeated embedded message, key 386. Like the other lists, it is filled
+        /// Tag 48, repeated embedded message, key 386. Like the other lists, it is filled
         /// by appending on read and has no Specified flag.
         /// </summary>
-        [ProtoMember(0x30, Name="fishRankInBoosterProbabilities", DataFormat=DataFormat.Default)]
+        [ProtoMember(48, Name="fishRankInBoosterProbabilities", DataFormat=DataFormat.Default)]
         public List<FishRankInBoosterProbabilityMsg> fishRankInBoosterProbabilities
         {
             get
@@ -2053,9 +2052,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x31 is tag 49, varint, key 392. Reads 0 when absent.
+        /// Tag 49, varint, key 392. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x31, IsRequired=false, Name="fishRecordRankSize", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(49, IsRequired=false, Name="fishRecordRankSize", DataFormat=DataFormat.TwosComplement)]
         public int fishRecordRankSize
         {
             get
@@ -2095,7 +2094,7 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// Decimal 50 is the tag after 0x31 (49); varint, key 400.
+        /// Tag 50, varint, key 400.
         /// </summary>
         [ProtoMember(50, IsRequired=false, Name="fishSmallAgressionReduction", DataFormat=DataFormat.TwosComplement)]
         public int fishSmallAgressionReduction
@@ -2137,9 +2136,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x33 is tag 51, fixed32 float, key 413. Reads 0f when absent.
+        /// Tag 51, fixed32 float, key 413. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x33, IsRequired=false, Name="fishSpeedInAlbum", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(51, IsRequired=false, Name="fishSpeedInAlbum", DataFormat=DataFormat.FixedSize)]
         public float fishSpeedInAlbum
         {
             get
@@ -2179,9 +2178,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x34 is tag 52, fixed32 float, key 421. Reads 0f when absent.
+        /// Tag 52, fixed32 float, key 421. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x34, IsRequired=false, Name="fishWeightAdded", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(52, IsRequired=false, Name="fishWeightAdded", DataFormat=DataFormat.FixedSize)]
         public float fishWeightAdded
         {
             get
@@ -2221,10 +2220,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x35 is tag 53, MinMaxMsg, key 426. Null when absent. Listing DefaultValue before
+        /// Tag 53, MinMaxMsg, key 426. Null when absent. Listing DefaultValue before
         /// ProtoMember has no effect.
         /// </summary>
-        [DefaultValue((string) null), ProtoMember(0x35, IsRequired=false, Name="fishingPointsPercentRange", DataFormat=DataFormat.Default)]
+        [DefaultValue((string) null), ProtoMember(53, IsRequired=false, Name="fishingPointsPercentRange", DataFormat=DataFormat.Default)]
         public MinMaxMsg fishingPointsPercentRange
         {
             get
@@ -2238,9 +2237,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x36 is tag 54, varint, key 432. Reads 0 when absent.
+        /// Tag 54, varint, key 432. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x36, IsRequired=false, Name="fullRewardedCaughtFish", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(54, IsRequired=false, Name="fullRewardedCaughtFish", DataFormat=DataFormat.TwosComplement)]
         public int fullRewardedCaughtFish
         {
             get
@@ -2280,9 +2279,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x37 is tag 55, bool, key 440. Unset reads false.
+        /// Tag 55, bool, key 440. Unset reads false.
         /// </summary>
-        [ProtoMember(0x37, IsRequired=false, Name="giveTutorialFreeRewardOnRegistration", DataFormat=DataFormat.Default)]
+        [ProtoMember(55, IsRequired=false, Name="giveTutorialFreeRewardOnRegistration", DataFormat=DataFormat.Default)]
         public bool giveTutorialFreeRewardOnRegistration
         {
             get
@@ -2322,11 +2321,11 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x38 is tag 56, string, key 450. The getter gives "" when unset, so several messages
+        /// Tag 56, string, key 450. The getter gives "" when unset, so several messages
         /// without an id would all report the same value; check idSpecified before using it as a
         /// key.
         /// </summary>
-        [ProtoMember(0x38, IsRequired=false, Name="id", DataFormat=DataFormat.Default)]
+        [ProtoMember(56, IsRequired=false, Name="id", DataFormat=DataFormat.Default)]
         public string id
         {
             get
@@ -2366,9 +2365,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x39 is tag 57, string, key 458. Reads "" when unset.
+        /// Tag 57, string, key 458. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x39, IsRequired=false, Name="initialFisheryId", DataFormat=DataFormat.Default)]
+        [ProtoMember(57, IsRequired=false, Name="initialFisheryId", DataFormat=DataFormat.Default)]
         public string initialFisheryId
         {
             get
@@ -2408,10 +2407,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x3a is tag 58, repeated embedded message, key 466. It is never null, and it is appended
+        /// Tag 58, repeated embedded message, key 466. It is never null, and it is appended
         /// to when read.
         /// </summary>
-        [ProtoMember(0x3a, Name="lastActivitiesLevels", DataFormat=DataFormat.Default)]
+        [ProtoMember(58, Name="lastActivitiesLevels", DataFormat=DataFormat.Default)]
         public List<LastActivityLevelMsg> lastActivitiesLevels
         {
             get
@@ -2421,9 +2420,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x3b is tag 59, string, key 474. Reads "" when unset.
+        /// Tag 59, string, key 474. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x3b, IsRequired=false, Name="leagueIdToResetAndTheEndOfSeason", DataFormat=DataFormat.Default)]
+        [ProtoMember(59, IsRequired=false, Name="leagueIdToResetAndTheEndOfSeason", DataFormat=DataFormat.Default)]
         public string leagueIdToResetAndTheEndOfSeason
         {
             get
@@ -2463,7 +2462,7 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// Decimal 60 is the tag after 0x3b (59); varint, key 480.
+        /// Tag 60, varint, key 480.
         /// </summary>
         [ProtoMember(60, IsRequired=false, Name="leagueSeasonNotificationsCriticalTimeInSeconds", DataFormat=DataFormat.TwosComplement)]
         public int leagueSeasonNotificationsCriticalTimeInSeconds
@@ -2505,9 +2504,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x3d is tag 61, varint, key 488. Reads 0 when absent.
+        /// Tag 61, varint, key 488. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x3d, IsRequired=false, Name="leagueSeasonNotificationsRadioSilence", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(61, IsRequired=false, Name="leagueSeasonNotificationsRadioSilence", DataFormat=DataFormat.TwosComplement)]
         public int leagueSeasonNotificationsRadioSilence
         {
             get
@@ -2547,9 +2546,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x3e is tag 62, varint, key 496. Reads 0 when absent.
+        /// Tag 62, varint, key 496. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x3e, IsRequired=false, Name="leagueSeasonNotificationsTopCount", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(62, IsRequired=false, Name="leagueSeasonNotificationsTopCount", DataFormat=DataFormat.TwosComplement)]
         public int leagueSeasonNotificationsTopCount
         {
             get
@@ -2589,9 +2588,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x3f is tag 63, fixed32 float, key 509. Reads 0f when absent.
+        /// Tag 63, fixed32 float, key 509. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x3f, IsRequired=false, Name="legendPointBonus", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(63, IsRequired=false, Name="legendPointBonus", DataFormat=DataFormat.FixedSize)]
         public float legendPointBonus
         {
             get
@@ -2631,10 +2630,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x40 is tag 64, fixed32 float, key 517. Reads 0f when absent, so an unset threshold
+        /// Tag 64, fixed32 float, key 517. Reads 0f when absent, so an unset threshold
         /// compares as zero.
         /// </summary>
-        [ProtoMember(0x40, IsRequired=false, Name="legendTreshold", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(64, IsRequired=false, Name="legendTreshold", DataFormat=DataFormat.FixedSize)]
         public float legendTreshold
         {
             get
@@ -2674,9 +2673,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x41 is tag 65, varint, key 520. Reads 0 when absent.
+        /// Tag 65, varint, key 520. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x41, IsRequired=false, Name="loginRefuseWindowCount", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(65, IsRequired=false, Name="loginRefuseWindowCount", DataFormat=DataFormat.TwosComplement)]
         public int loginRefuseWindowCount
         {
             get
@@ -2716,9 +2715,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x42 is tag 66, fixed32 float, key 533. Reads 0f when absent.
+        /// Tag 66, fixed32 float, key 533. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x42, IsRequired=false, Name="maxFightingChange", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(66, IsRequired=false, Name="maxFightingChange", DataFormat=DataFormat.FixedSize)]
         public float maxFightingChange
         {
             get
@@ -2758,9 +2757,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x43 is tag 67, fixed32 float, key 541. Reads 0f when absent.
+        /// Tag 67, fixed32 float, key 541. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x43, IsRequired=false, Name="maxFightingSpeed", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(67, IsRequired=false, Name="maxFightingSpeed", DataFormat=DataFormat.FixedSize)]
         public float maxFightingSpeed
         {
             get
@@ -2800,9 +2799,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x44 is tag 68, fixed32 float, key 549. Reads 0f when absent.
+        /// Tag 68, fixed32 float, key 549. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x44, IsRequired=false, Name="maxPullInChange", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(68, IsRequired=false, Name="maxPullInChange", DataFormat=DataFormat.FixedSize)]
         public float maxPullInChange
         {
             get
@@ -2842,9 +2841,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x45 is tag 69, fixed32 float, key 557. Reads 0f when absent.
+        /// Tag 69, fixed32 float, key 557. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x45, IsRequired=false, Name="maxPullInSpeed", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(69, IsRequired=false, Name="maxPullInSpeed", DataFormat=DataFormat.FixedSize)]
         public float maxPullInSpeed
         {
             get
@@ -2884,7 +2883,7 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// Decimal 70 is the tag after 0x45 (69); varint, key 560.
+        /// Tag 70, varint, key 560.
         /// </summary>
         [ProtoMember(70, IsRequired=false, Name="minChampCaughtFishToGetNotification", DataFormat=DataFormat.TwosComplement)]
         public int minChampCaughtFishToGetNotification
@@ -2926,9 +2925,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x47 is tag 71, varint, key 568. Reads 0 when absent.
+        /// Tag 71, varint, key 568. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x47, IsRequired=false, Name="minChampPositionToGetAnimatedPromotion", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(71, IsRequired=false, Name="minChampPositionToGetAnimatedPromotion", DataFormat=DataFormat.TwosComplement)]
         public int minChampPositionToGetAnimatedPromotion
         {
             get
@@ -2968,9 +2967,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x48 is tag 72, varint, key 576. Reads 0 when absent.
+        /// Tag 72, varint, key 576. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x48, IsRequired=false, Name="minChampPositionToGetNotification", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(72, IsRequired=false, Name="minChampPositionToGetNotification", DataFormat=DataFormat.TwosComplement)]
         public int minChampPositionToGetNotification
         {
             get
@@ -3010,9 +3009,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x49 is tag 73, fixed32 float, key 589. Reads 0f when absent.
+        /// Tag 73, fixed32 float, key 589. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x49, IsRequired=false, Name="minFishWeight", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(73, IsRequired=false, Name="minFishWeight", DataFormat=DataFormat.FixedSize)]
         public float minFishWeight
         {
             get
@@ -3052,10 +3051,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x4a is tag 74, varint, key 592. Reads 0 when absent, so an unset minimum places no
+        /// Tag 74, varint, key 592. Reads 0 when absent, so an unset minimum places no
         /// bound unless minRamSpecified is checked.
         /// </summary>
-        [ProtoMember(0x4a, IsRequired=false, Name="minRam", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(74, IsRequired=false, Name="minRam", DataFormat=DataFormat.TwosComplement)]
         public int minRam
         {
             get
@@ -3095,9 +3094,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x4b is tag 75, embedded message, key 602. Null when absent.
+        /// Tag 75, embedded message, key 602. Null when absent.
         /// </summary>
-        [DefaultValue((string) null), ProtoMember(0x4b, IsRequired=false, Name="minigameCombo", DataFormat=DataFormat.Default)]
+        [DefaultValue((string) null), ProtoMember(75, IsRequired=false, Name="minigameCombo", DataFormat=DataFormat.Default)]
         public MinigameComboMsg minigameCombo
         {
             get
@@ -3111,10 +3110,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x4c is tag 76, repeated string, key 610. Each text is its own length-delimited entry,
+        /// Tag 76, repeated string, key 610. Each text is its own length-delimited entry,
         /// and their order on the wire is the list order.
         /// </summary>
-        [ProtoMember(0x4c, Name="minigameCongratulationTexts", DataFormat=DataFormat.Default)]
+        [ProtoMember(76, Name="minigameCongratulationTexts", DataFormat=DataFormat.Default)]
         public List<string> minigameCongratulationTexts
         {
             get
@@ -3124,9 +3123,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x4d is tag 77, fixed32 float, key 621. Reads 0f when absent.
+        /// Tag 77, fixed32 float, key 621. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x4d, IsRequired=false, Name="minigameDamage", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(77, IsRequired=false, Name="minigameDamage", DataFormat=DataFormat.FixedSize)]
         public float minigameDamage
         {
             get
@@ -3166,10 +3165,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x4e is tag 78, repeated embedded message, key 626. It is never null, and it is appended
+        /// Tag 78, repeated embedded message, key 626. It is never null, and it is appended
         /// to when read.
         /// </summary>
-        [ProtoMember(0x4e, Name="minigameDifficulties", DataFormat=DataFormat.Default)]
+        [ProtoMember(78, Name="minigameDifficulties", DataFormat=DataFormat.Default)]
         public List<DifficultyMsg> minigameDifficulties
         {
             get
@@ -3179,9 +3178,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x4f is tag 79, fixed32 float, key 637. Reads 0f when absent.
+        /// Tag 79, fixed32 float, key 637. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x4f, IsRequired=false, Name="minigameInertia", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(79, IsRequired=false, Name="minigameInertia", DataFormat=DataFormat.FixedSize)]
         public float minigameInertia
         {
             get
@@ -3221,7 +3220,7 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// Decimal 80 is the tag after 0x4f (79); fixed32 float, key 645.
+        /// Tag 80, fixed32 float, key 645.
         /// </summary>
         [ProtoMember(80, IsRequired=false, Name="minigameLineMax", DataFormat=DataFormat.FixedSize)]
         public float minigameLineMax
@@ -3263,10 +3262,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x51 is tag 81, fixed32 float, key 653. It is separate from tag 80, and each has its own
+        /// Tag 81, fixed32 float, key 653. It is separate from tag 80, and each has its own
         /// Specified flag.
         /// </summary>
-        [ProtoMember(0x51, IsRequired=false, Name="minigameLineMaxPremiumGear", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(81, IsRequired=false, Name="minigameLineMaxPremiumGear", DataFormat=DataFormat.FixedSize)]
         public float minigameLineMaxPremiumGear
         {
             get
@@ -3306,9 +3305,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x52 is tag 82, fixed32 float, key 661. Reads 0f when absent.
+        /// Tag 82, fixed32 float, key 661. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x52, IsRequired=false, Name="minigameMaxTimeToTakeDamage", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(82, IsRequired=false, Name="minigameMaxTimeToTakeDamage", DataFormat=DataFormat.FixedSize)]
         public float minigameMaxTimeToTakeDamage
         {
             get
@@ -3348,9 +3347,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x53 is tag 83, fixed32 float, key 669. Reads 0f when absent.
+        /// Tag 83, fixed32 float, key 669. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x53, IsRequired=false, Name="minigameMinTimeToTakeDamage", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(83, IsRequired=false, Name="minigameMinTimeToTakeDamage", DataFormat=DataFormat.FixedSize)]
         public float minigameMinTimeToTakeDamage
         {
             get
@@ -3390,9 +3389,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x54 is tag 84, fixed32 float, key 677. Reads 0f when absent.
+        /// Tag 84, fixed32 float, key 677. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x54, IsRequired=false, Name="minigameWarningWidth", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(84, IsRequired=false, Name="minigameWarningWidth", DataFormat=DataFormat.FixedSize)]
         public float minigameWarningWidth
         {
             get
@@ -3432,9 +3431,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x55 is tag 85, fixed32 float, key 685. Reads 0f when absent.
+        /// Tag 85, fixed32 float, key 685. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x55, IsRequired=false, Name="mobileReelTypeSpeed", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(85, IsRequired=false, Name="mobileReelTypeSpeed", DataFormat=DataFormat.FixedSize)]
         public float mobileReelTypeSpeed
         {
             get
@@ -3474,10 +3473,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x56 is tag 86, varint, key 688. This one is an int, unlike the float music levels that
+        /// Tag 86, varint, key 688. This one is an int, unlike the float music levels that
         /// follow.
         /// </summary>
-        [ProtoMember(0x56, IsRequired=false, Name="musicFadeTime", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(86, IsRequired=false, Name="musicFadeTime", DataFormat=DataFormat.TwosComplement)]
         public int musicFadeTime
         {
             get
@@ -3517,9 +3516,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x57 is tag 87, fixed32 float, key 701. Reads 0f when absent.
+        /// Tag 87, fixed32 float, key 701. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x57, IsRequired=false, Name="musicLevelFishery", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(87, IsRequired=false, Name="musicLevelFishery", DataFormat=DataFormat.FixedSize)]
         public float musicLevelFishery
         {
             get
@@ -3559,9 +3558,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x58 is tag 88, fixed32 float, key 709. Reads 0f when absent.
+        /// Tag 88, fixed32 float, key 709. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x58, IsRequired=false, Name="musicLevelFishing", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(88, IsRequired=false, Name="musicLevelFishing", DataFormat=DataFormat.FixedSize)]
         public float musicLevelFishing
         {
             get
@@ -3601,9 +3600,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x59 is tag 89, fixed32 float, key 717. Reads 0f when absent.
+        /// Tag 89, fixed32 float, key 717. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x59, IsRequired=false, Name="musicLevelFishingDuel", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(89, IsRequired=false, Name="musicLevelFishingDuel", DataFormat=DataFormat.FixedSize)]
         public float musicLevelFishingDuel
         {
             get
@@ -3643,7 +3642,7 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// Decimal 90 is the tag after 0x59 (89); fixed32 float, key 725.
+        /// Tag 90, fixed32 float, key 725.
         /// </summary>
         [ProtoMember(90, IsRequired=false, Name="musicLevelWindows", DataFormat=DataFormat.FixedSize)]
         public float musicLevelWindows
@@ -3685,9 +3684,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x5b is tag 91, MinMaxMsg, key 730. Null when absent.
+        /// Tag 91, MinMaxMsg, key 730. Null when absent.
         /// </summary>
-        [ProtoMember(0x5b, IsRequired=false, Name="nameLength", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(91, IsRequired=false, Name="nameLength", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public MinMaxMsg nameLength
         {
             get
@@ -3701,9 +3700,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x5c is tag 92, varint, key 736. Reads 0 when absent.
+        /// Tag 92, varint, key 736. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x5c, IsRequired=false, Name="normalDistributionWidth", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(92, IsRequired=false, Name="normalDistributionWidth", DataFormat=DataFormat.TwosComplement)]
         public int normalDistributionWidth
         {
             get
@@ -3743,9 +3742,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x5d is tag 93, bool, key 744. Unset reads false.
+        /// Tag 93, bool, key 744. Unset reads false.
         /// </summary>
-        [ProtoMember(0x5d, IsRequired=false, Name="outcomeFishingDetailsEnabled", DataFormat=DataFormat.Default)]
+        [ProtoMember(93, IsRequired=false, Name="outcomeFishingDetailsEnabled", DataFormat=DataFormat.Default)]
         public bool outcomeFishingDetailsEnabled
         {
             get
@@ -3785,9 +3784,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x5e is tag 94, fixed32 float, key 757. Reads 0f when absent.
+        /// Tag 94, fixed32 float, key 757. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x5e, IsRequired=false, Name="pullInLineChange", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(94, IsRequired=false, Name="pullInLineChange", DataFormat=DataFormat.FixedSize)]
         public float pullInLineChange
         {
             get
@@ -3827,9 +3826,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x5f is tag 95, fixed32 float, key 765. Reads 0f when absent.
+        /// Tag 95, fixed32 float, key 765. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x5f, IsRequired=false, Name="pullInLineTension", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(95, IsRequired=false, Name="pullInLineTension", DataFormat=DataFormat.FixedSize)]
         public float pullInLineTension
         {
             get
@@ -3869,9 +3868,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x60 is tag 96, fixed32 float, key 773. Reads 0f when absent.
+        /// Tag 96, fixed32 float, key 773. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x60, IsRequired=false, Name="pullInReelChange", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(96, IsRequired=false, Name="pullInReelChange", DataFormat=DataFormat.FixedSize)]
         public float pullInReelChange
         {
             get
@@ -3911,9 +3910,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x61 is tag 97, fixed32 float, key 781. Reads 0f when absent.
+        /// Tag 97, fixed32 float, key 781. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x61, IsRequired=false, Name="pullInReelTension", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(97, IsRequired=false, Name="pullInReelTension", DataFormat=DataFormat.FixedSize)]
         public float pullInReelTension
         {
             get
@@ -3953,9 +3952,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x62 is tag 98, embedded message, key 786. Null when absent.
+        /// Tag 98, embedded message, key 786. Null when absent.
         /// </summary>
-        [ProtoMember(0x62, IsRequired=false, Name="qualityAdapt", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(98, IsRequired=false, Name="qualityAdapt", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public QualityAdaptMsg qualityAdapt
         {
             get
@@ -3969,9 +3968,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x63 is tag 99, string, key 794. Reads "" when unset.
+        /// Tag 99, string, key 794. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x63, IsRequired=false, Name="rateUsReward", DataFormat=DataFormat.Default)]
+        [ProtoMember(99, IsRequired=false, Name="rateUsReward", DataFormat=DataFormat.Default)]
         public string rateUsReward
         {
             get
@@ -4011,7 +4010,7 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// Decimal 100 is the tag after 0x63 (99); fixed32 float, key 805.
+        /// Tag 100, fixed32 float, key 805.
         /// </summary>
         [ProtoMember(100, IsRequired=false, Name="reelTensionImpact", DataFormat=DataFormat.FixedSize)]
         public float reelTensionImpact
@@ -4053,10 +4052,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x65 is tag 101, repeated embedded message, key 810. It is never null, and it is
+        /// Tag 101, repeated embedded message, key 810. It is never null, and it is
         /// appended to when read.
         /// </summary>
-        [ProtoMember(0x65, Name="reelTypes", DataFormat=DataFormat.Default)]
+        [ProtoMember(101, Name="reelTypes", DataFormat=DataFormat.Default)]
         public List<ReelTypeMsg> reelTypes
         {
             get
@@ -4066,9 +4065,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x66 is tag 102, bool, key 816. Unset reads false.
+        /// Tag 102, bool, key 816. Unset reads false.
         /// </summary>
-        [ProtoMember(0x66, IsRequired=false, Name="reportAdPlacemenetCheck", DataFormat=DataFormat.Default)]
+        [ProtoMember(102, IsRequired=false, Name="reportAdPlacemenetCheck", DataFormat=DataFormat.Default)]
         public bool reportAdPlacemenetCheck
         {
             get
@@ -4108,9 +4107,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x67 is tag 103, embedded message, key 826. Null when absent.
+        /// Tag 103, embedded message, key 826. Null when absent.
         /// </summary>
-        [ProtoMember(0x67, IsRequired=false, Name="restartFishingPrice", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(103, IsRequired=false, Name="restartFishingPrice", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public PriceModelMsg restartFishingPrice
         {
             get
@@ -4124,10 +4123,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x68 is tag 104, bool, key 832. Unset reads false, so the ad identifiers below are read
+        /// Tag 104, bool, key 832. Unset reads false, so the ad identifiers below are read
         /// alongside a false flag unless this is sent.
         /// </summary>
-        [ProtoMember(0x68, IsRequired=false, Name="rewardedAdsEnabled", DataFormat=DataFormat.Default)]
+        [ProtoMember(104, IsRequired=false, Name="rewardedAdsEnabled", DataFormat=DataFormat.Default)]
         public bool rewardedAdsEnabled
         {
             get
@@ -4167,9 +4166,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x69 is tag 105, string, key 842. Reads "" when unset.
+        /// Tag 105, string, key 842. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x69, IsRequired=false, Name="rewardedAdsFishingRewardAdId", DataFormat=DataFormat.Default)]
+        [ProtoMember(105, IsRequired=false, Name="rewardedAdsFishingRewardAdId", DataFormat=DataFormat.Default)]
         public string rewardedAdsFishingRewardAdId
         {
             get
@@ -4209,9 +4208,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x6a is tag 106, string, key 850. Reads "" when unset.
+        /// Tag 106, string, key 850. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x6a, IsRequired=false, Name="rewardedAdsGearPerkRerollRewardId", DataFormat=DataFormat.Default)]
+        [ProtoMember(106, IsRequired=false, Name="rewardedAdsGearPerkRerollRewardId", DataFormat=DataFormat.Default)]
         public string rewardedAdsGearPerkRerollRewardId
         {
             get
@@ -4251,9 +4250,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x6b is tag 107, string, key 858. Reads "" when unset.
+        /// Tag 107, string, key 858. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x6b, IsRequired=false, Name="rewardedAdsMainScreenRewardId", DataFormat=DataFormat.Default)]
+        [ProtoMember(107, IsRequired=false, Name="rewardedAdsMainScreenRewardId", DataFormat=DataFormat.Default)]
         public string rewardedAdsMainScreenRewardId
         {
             get
@@ -4293,9 +4292,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x6c is tag 108, string, key 866. Reads "" when unset.
+        /// Tag 108, string, key 866. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x6c, IsRequired=false, Name="rewardedAdsShoppackAdId", DataFormat=DataFormat.Default)]
+        [ProtoMember(108, IsRequired=false, Name="rewardedAdsShoppackAdId", DataFormat=DataFormat.Default)]
         public string rewardedAdsShoppackAdId
         {
             get
@@ -4335,9 +4334,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x6d is tag 109, string, key 874. Reads "" when unset.
+        /// Tag 109, string, key 874. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x6d, IsRequired=false, Name="rewardedAdsTimedBoosterAdId", DataFormat=DataFormat.Default)]
+        [ProtoMember(109, IsRequired=false, Name="rewardedAdsTimedBoosterAdId", DataFormat=DataFormat.Default)]
         public string rewardedAdsTimedBoosterAdId
         {
             get
@@ -4377,9 +4376,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x6e is tag 110, string, key 882. Reads "" when unset.
+        /// Tag 110, string, key 882. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x6e, IsRequired=false, Name="rewardedAdsTimedBoosterSpeedUpAdId", DataFormat=DataFormat.Default)]
+        [ProtoMember(110, IsRequired=false, Name="rewardedAdsTimedBoosterSpeedUpAdId", DataFormat=DataFormat.Default)]
         public string rewardedAdsTimedBoosterSpeedUpAdId
         {
             get
@@ -4419,9 +4418,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x6f is tag 111, varint, key 888. Reads 0 when absent.
+        /// Tag 111, varint, key 888. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x6f, IsRequired=false, Name="rodoWindowLevel", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(111, IsRequired=false, Name="rodoWindowLevel", DataFormat=DataFormat.TwosComplement)]
         public int rodoWindowLevel
         {
             get
@@ -4461,9 +4460,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x70 is tag 112, bool, key 896. Unset reads false.
+        /// Tag 112, bool, key 896. Unset reads false.
         /// </summary>
-        [ProtoMember(0x70, IsRequired=false, Name="showRodoWindow", DataFormat=DataFormat.Default)]
+        [ProtoMember(112, IsRequired=false, Name="showRodoWindow", DataFormat=DataFormat.Default)]
         public bool showRodoWindow
         {
             get
@@ -4503,9 +4502,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x71 is tag 113, string, key 906. Reads "" when unset.
+        /// Tag 113, string, key 906. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x71, IsRequired=false, Name="startingPlayerValuesId", DataFormat=DataFormat.Default)]
+        [ProtoMember(113, IsRequired=false, Name="startingPlayerValuesId", DataFormat=DataFormat.Default)]
         public string startingPlayerValuesId
         {
             get
@@ -4545,9 +4544,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x72 is tag 114, fixed32 float, key 917. Reads 0f when absent.
+        /// Tag 114, fixed32 float, key 917. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x72, IsRequired=false, Name="stdDeviance", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(114, IsRequired=false, Name="stdDeviance", DataFormat=DataFormat.FixedSize)]
         public float stdDeviance
         {
             get
@@ -4587,9 +4586,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x73 is tag 115, string, key 922. Reads "" when unset.
+        /// Tag 115, string, key 922. Reads "" when unset.
         /// </summary>
-        [ProtoMember(0x73, IsRequired=false, Name="telegraLink", DataFormat=DataFormat.Default)]
+        [ProtoMember(115, IsRequired=false, Name="telegraLink", DataFormat=DataFormat.Default)]
         public string telegraLink
         {
             get
@@ -4629,9 +4628,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x74 is tag 116, MinMaxMsg, key 930. Null when absent.
+        /// Tag 116, MinMaxMsg, key 930. Null when absent.
         /// </summary>
-        [ProtoMember(0x74, IsRequired=false, Name="timeToCatch", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(116, IsRequired=false, Name="timeToCatch", DataFormat=DataFormat.Default), DefaultValue((string) null)]
         public MinMaxMsg timeToCatch
         {
             get
@@ -4645,9 +4644,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x75 is tag 117, varint, key 936. Reads 0 when absent.
+        /// Tag 117, varint, key 936. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x75, IsRequired=false, Name="timeToTickBeforeDuelEnd", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(117, IsRequired=false, Name="timeToTickBeforeDuelEnd", DataFormat=DataFormat.TwosComplement)]
         public int timeToTickBeforeDuelEnd
         {
             get
@@ -4687,9 +4686,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x76 is tag 118, varint, key 944. Reads 0 when absent.
+        /// Tag 118, varint, key 944. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x76, IsRequired=false, Name="timedBoosterNotificationTime", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(118, IsRequired=false, Name="timedBoosterNotificationTime", DataFormat=DataFormat.TwosComplement)]
         public int timedBoosterNotificationTime
         {
             get
@@ -4729,9 +4728,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x77 is tag 119, varint, key 952. Reads 0 when absent.
+        /// Tag 119, varint, key 952. Reads 0 when absent.
         /// </summary>
-        [ProtoMember(0x77, IsRequired=false, Name="tutorialFishingCount", DataFormat=DataFormat.TwosComplement)]
+        [ProtoMember(119, IsRequired=false, Name="tutorialFishingCount", DataFormat=DataFormat.TwosComplement)]
         public int tutorialFishingCount
         {
             get
@@ -4771,8 +4770,7 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// Decimal 120 is the tag after 0x77 (119); fixed32 float, key 965, written as the two
-        /// bytes 0xC5 0x07.
+        /// Tag 120, fixed32 float, key 965, written as the two bytes 0xC5 0x07.
         /// </summary>
         [ProtoMember(120, IsRequired=false, Name="velocityAgressionModifier", DataFormat=DataFormat.FixedSize)]
         public float velocityAgressionModifier
@@ -4814,9 +4812,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x79 is tag 121, fixed32 float, key 973. Reads 0f when absent.
+        /// Tag 121, fixed32 float, key 973. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x79, IsRequired=false, Name="veryBigFishModifier", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(121, IsRequired=false, Name="veryBigFishModifier", DataFormat=DataFormat.FixedSize)]
         public float veryBigFishModifier
         {
             get
@@ -4856,9 +4854,9 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x7a is tag 122, fixed32 float, key 981. Reads 0f when absent.
+        /// Tag 122, fixed32 float, key 981. Reads 0f when absent.
         /// </summary>
-        [ProtoMember(0x7a, IsRequired=false, Name="waitMaxTime", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(122, IsRequired=false, Name="waitMaxTime", DataFormat=DataFormat.FixedSize)]
         public float waitMaxTime
         {
             get
@@ -4898,10 +4896,10 @@ namespace Assets.Code.Model.Proto.Content
         }
 
         /// <summary>
-        /// 0x7b is tag 123, the highest tag in use; fixed32 float, key 989 (0xDD 0x07). The next
+        /// Tag 123, the highest tag in use; fixed32 float, key 989 (0xDD 0x07). The next
         /// new member starts at 124.
         /// </summary>
-        [ProtoMember(0x7b, IsRequired=false, Name="weightRangeFail", DataFormat=DataFormat.FixedSize)]
+        [ProtoMember(123, IsRequired=false, Name="weightRangeFail", DataFormat=DataFormat.FixedSize)]
         public float weightRangeFail
         {
             get
