@@ -5,8 +5,6 @@ namespace Assets.Code.Model.Proto.Content
     using System.ComponentModel;
     using System.Xml.Serialization;
 
-    using Assets.Code.Model.Proto.Content;
-
     using global::ProtoBuf;
 
     /// <summary>
@@ -170,7 +168,7 @@ namespace Assets.Code.Model.Proto.Content
         /// for this member. Null means absent, and the getter returns null when the payload leaves
         /// it out, so readers must check for null before use.
         /// </summary>
-        [ProtoMember(1, IsRequired=false, Name="allFisheryIcon", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(1, IsRequired=false, Name="allFisheryIcon", DataFormat=DataFormat.Default), DefaultValue(null)]
         public AssetBundleEntryMsg allFisheryIcon
         {
             get
@@ -1133,7 +1131,7 @@ namespace Assets.Code.Model.Proto.Content
         /// Tag 24, embedded message, key 194. Null when absent; there is no Specified flag
         /// and no empty fallback object.
         /// </summary>
-        [ProtoMember(24, IsRequired=false, Name="cycleOffers", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(24, IsRequired=false, Name="cycleOffers", DataFormat=DataFormat.Default), DefaultValue(null)]
         public CycleOffersSettingsMsg cycleOffers
         {
             get
@@ -1150,7 +1148,7 @@ namespace Assets.Code.Model.Proto.Content
         /// Tag 25, embedded message, key 202. Null when the payload omits it, so readers
         /// must check for null.
         /// </summary>
-        [ProtoMember(25, IsRequired=false, Name="cycledBundlesMinLevel", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(25, IsRequired=false, Name="cycledBundlesMinLevel", DataFormat=DataFormat.Default), DefaultValue(null)]
         public PlayerLevelMsg cycledBundlesMinLevel
         {
             get
@@ -1505,7 +1503,7 @@ namespace Assets.Code.Model.Proto.Content
         /// <summary>
         /// Tag 34, embedded message, key 274. Null when absent, with no Specified flag.
         /// </summary>
-        [ProtoMember(34, IsRequired=false, Name="eventLureFisheryIcon", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(34, IsRequired=false, Name="eventLureFisheryIcon", DataFormat=DataFormat.Default), DefaultValue(null)]
         public AssetBundleEntryMsg eventLureFisheryIcon
         {
             get
@@ -2223,7 +2221,7 @@ namespace Assets.Code.Model.Proto.Content
         /// Tag 53, MinMaxMsg, key 426. Null when absent. Listing DefaultValue before
         /// ProtoMember has no effect.
         /// </summary>
-        [DefaultValue((string) null), ProtoMember(53, IsRequired=false, Name="fishingPointsPercentRange", DataFormat=DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(53, IsRequired=false, Name="fishingPointsPercentRange", DataFormat=DataFormat.Default)]
         public MinMaxMsg fishingPointsPercentRange
         {
             get
@@ -3096,7 +3094,7 @@ namespace Assets.Code.Model.Proto.Content
         /// <summary>
         /// Tag 75, embedded message, key 602. Null when absent.
         /// </summary>
-        [DefaultValue((string) null), ProtoMember(75, IsRequired=false, Name="minigameCombo", DataFormat=DataFormat.Default)]
+        [DefaultValue(null), ProtoMember(75, IsRequired=false, Name="minigameCombo", DataFormat=DataFormat.Default)]
         public MinigameComboMsg minigameCombo
         {
             get
@@ -3686,7 +3684,7 @@ namespace Assets.Code.Model.Proto.Content
         /// <summary>
         /// Tag 91, MinMaxMsg, key 730. Null when absent.
         /// </summary>
-        [ProtoMember(91, IsRequired=false, Name="nameLength", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(91, IsRequired=false, Name="nameLength", DataFormat=DataFormat.Default), DefaultValue(null)]
         public MinMaxMsg nameLength
         {
             get
@@ -3954,7 +3952,7 @@ namespace Assets.Code.Model.Proto.Content
         /// <summary>
         /// Tag 98, embedded message, key 786. Null when absent.
         /// </summary>
-        [ProtoMember(98, IsRequired=false, Name="qualityAdapt", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(98, IsRequired=false, Name="qualityAdapt", DataFormat=DataFormat.Default), DefaultValue(null)]
         public QualityAdaptMsg qualityAdapt
         {
             get
@@ -4109,7 +4107,7 @@ namespace Assets.Code.Model.Proto.Content
         /// <summary>
         /// Tag 103, embedded message, key 826. Null when absent.
         /// </summary>
-        [ProtoMember(103, IsRequired=false, Name="restartFishingPrice", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(103, IsRequired=false, Name="restartFishingPrice", DataFormat=DataFormat.Default), DefaultValue(null)]
         public PriceModelMsg restartFishingPrice
         {
             get
@@ -4630,7 +4628,7 @@ namespace Assets.Code.Model.Proto.Content
         /// <summary>
         /// Tag 116, MinMaxMsg, key 930. Null when absent.
         /// </summary>
-        [ProtoMember(116, IsRequired=false, Name="timeToCatch", DataFormat=DataFormat.Default), DefaultValue((string) null)]
+        [ProtoMember(116, IsRequired=false, Name="timeToCatch", DataFormat=DataFormat.Default), DefaultValue(null)]
         public MinMaxMsg timeToCatch
         {
             get
